@@ -36,7 +36,7 @@ namespace RepairCommonInstallations.Tests {
             Assert.True(Resources.RepairCommonInstallations.Width > 0);
             Assert.True(Resources.UAC_shield.Width > 0);
             XmlDocument manifest = new XmlDocument();
-            manifest.LoadXml(System.Text.Encoding.UTF8.GetString(Resources.RepairCommonInstallationsManifest).TrimStart('\uFEFF'));
+            manifest.LoadXml(System.Text.Encoding.UTF8.GetString(Resources.RepairCommonInstallationsManifest));
             XmlNamespaceManager names = new XmlNamespaceManager(manifest.NameTable);
             names.AddNamespace("asm", "urn:schemas-microsoft-com:asm.v1");
             Assert.Equal("RepairCommonInstallations", manifest.SelectSingleNode("/asm:assembly/asm:assemblyIdentity/@name", names).Value);
