@@ -1,5 +1,7 @@
+using System;
 using System.Globalization;
 using System.Reflection;
+using System.Text;
 using System.Xml;
 using RepairCommonInstallations.Properties;
 using Xunit;
@@ -14,7 +16,7 @@ namespace RepairCommonInstallations.Tests {
         
         [Fact]
         public void EveryTextLoadsAlsoWithACultureSet() {
-            PropertyInfo[] texts = System.Array.FindAll(
+            PropertyInfo[] texts = Array.FindAll(
                 typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic),
                 property => property.PropertyType == typeof(string));
             Assert.Equal(56, texts.Length);
@@ -36,7 +38,7 @@ namespace RepairCommonInstallations.Tests {
             Assert.True(Resources.RepairCommonInstallations.Width > 0);
             Assert.True(Resources.UAC_shield.Width > 0);
             XmlDocument manifest = new XmlDocument();
-            manifest.LoadXml(System.Text.Encoding.UTF8.GetString(Resources.RepairCommonInstallationsManifest));
+            manifest.LoadXml(Encoding.UTF8.GetString(Resources.RepairCommonInstallationsManifest));
             XmlNamespaceManager names = new XmlNamespaceManager(manifest.NameTable);
             names.AddNamespace("asm", "urn:schemas-microsoft-com:asm.v1");
             Assert.Equal("RepairCommonInstallations", manifest.SelectSingleNode("/asm:assembly/asm:assemblyIdentity/@name", names).Value);
